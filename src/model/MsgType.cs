@@ -5,7 +5,7 @@ namespace BelriBex.model
     /// </summary>
     public enum MsgType
     {
-        Tmsg = 0,
+        TMsg = 0,
         Rmsg = 1,
         Hint = 2,
         Warn = 3,

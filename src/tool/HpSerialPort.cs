@@ -45,7 +45,7 @@ namespace BelriBex.tool
         /// </summary>
         /// <param name="sender">消息发送者</param>
         /// <param name="e">发送的event参数</param>
-        void hpPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
+        internal void hpPort_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             if (IsOpen)
             {
