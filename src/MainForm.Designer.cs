@@ -16,11 +16,19 @@ namespace BelriBex
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
+            this.LangBox = new System.Windows.Forms.ComboBox();
             this.topPanel = new BelriBex.view.TopPanel();
             this.cmdPanel = new BelriBex.view.CmdPanel();
             this.workModePanel = new BelriBex.view.WorkModePanel();
             this.logPanel = new BelriBex.view.LogPanel();
             this.SuspendLayout();
+            // 
+            // LangBox
+            // 
+            resources.ApplyResources(this.LangBox, "LangBox");
+            this.LangBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.LangBox.Items.AddRange(new object[] { "中文", "English" });
+            this.LangBox.Name = "LangBox";
             // 
             // topPanel
             // 
@@ -47,6 +55,7 @@ namespace BelriBex
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.BackColor = System.Drawing.Color.White;
+            this.Controls.Add(this.LangBox);
             this.Controls.Add(this.logPanel);
             this.Controls.Add(this.workModePanel);
             this.Controls.Add(this.cmdPanel);
@@ -56,6 +65,7 @@ namespace BelriBex
 
         }
 
+        private System.Windows.Forms.ComboBox LangBox;
         private BelriBex.view.TopPanel topPanel;
         private BelriBex.view.CmdPanel cmdPanel;
         private BelriBex.view.WorkModePanel workModePanel;

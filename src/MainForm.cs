@@ -2,6 +2,7 @@ using BelriBex.form;
 using BelriBex.model;
 using BelriBex.tool;
 using BelriBex.view.mode;
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
@@ -17,6 +18,11 @@ namespace BelriBex
         public UartHelper uartHelper;
 
         /// <summary>
+        /// The languages that LangBox offers, in its order: 中文, English.
+        /// </summary>
+        private static readonly string[] Languages = { "zh", "en" };
+
+        /// <summary>
         /// Null until a port is chosen in the port dialog.
         /// </summary>
         public string PortName { get; set; }
@@ -30,6 +36,20 @@ namespace BelriBex
             InitializeComponent();
             Text = Config.AppName + " DTU " + Config.Version;
             uartHelper = new UartHelper(this);
+            LangBox.SelectedIndex = Math.Max(0, Array.IndexOf(Languages, LanguageHelper.GetLanguage()));
+            LangBox.SelectedIndexChanged += new EventHandler(LangBox_SelectedIndexChanged);
+        }
+
+        /// <summary>
+        /// Saves the chosen language and gives every panel its texts.
+        /// </summary>
+        private void LangBox_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            LanguageHelper.SetDefaultLang(Languages[LangBox.SelectedIndex]);
+            topPanel.SwitchLanguage();
+            cmdPanel.SwitchLanguage();
+            workModePanel.SwitchLanguage();
+            logPanel.SwitchLanguage();
         }
 
         /// <summary>

@@ -142,8 +142,13 @@ namespace BelriBex.tool
 
 
 
+        /// <summary>
+        /// Saves the chosen language ("zh" or "en"), which SwitchLanguage applies and the next
+        /// start reads.
+        /// </summary>
         public static void SetDefaultLang(string culture)
         {
+            ConfigHelper.WriteSetting("Language", culture);
         }
     }
 }

@@ -285,6 +285,12 @@ namespace BelriBex.view
         public void SwitchLanguage()
         {
             LanguageHelper.SwitchLanguage(this, typeof(LogPanel));
+            // The menu's items are not controls, so LanguageHelper does not reach them.
+            var resources = new System.ComponentModel.ComponentResourceManager(typeof(LogPanel));
+            foreach (ToolStripItem item in MenuStrip.Items)
+            {
+                resources.ApplyResources(item, item.Name);
+            }
             // Reprints the hint so it appears in the newly selected language.
             PrintLog(new LogMsgItem(Common.Log_tips, MsgType.Hint));
         }
