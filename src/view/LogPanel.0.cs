@@ -365,10 +365,11 @@ namespace BelriBex.view
         private void CmdBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // KeyDown runs before KeyPress for the same key, so the flag set there decides whether
-            // the newline is suppressed.
+            // the newline is suppressed and the command sent.
             if (keydowncalled)
             {
                 e.Handled = true; //不再输入回车
+                SendLogCmd();
             }
         }
     }

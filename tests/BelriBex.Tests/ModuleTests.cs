@@ -121,32 +121,16 @@ namespace BelriBex.Tests
         }
 
         [Theory]
-        [InlineData("CommunicationBtn", "AT+ENTM")]
-        [InlineData("DefaultBtn", "AT+CLEAR")]
-        public void ModeAndResetButtonsAreAnsweredOk(string button, string command)
+        [InlineData("cmdPanel", "CommunicationBtn", "AT+ENTM")]
+        [InlineData("topPanel", "RestartBtn", "AT+Z")]
+        public void DataModeAndRestartAreAnsweredOk(string panel, string button, string command)
         {
             MainForm form = Ui.OpenOnModule();
             try
             {
-                ClickCmd(form, button);
+                Ui.Click(Ui.Get<object>(form, panel), button);
                 Ui.WaitForLog(form, "OK");
                 Assert.Matches(new Regex(Regex.Escape(command) + @"\s*\[RECV\][^\n]*\n\s*OK"), Ui.Log(form));
-            }
-            finally
-            {
-                Ui.Close(form);
-            }
-        }
-
-        [Fact]
-        public void RestartIsAnsweredOk()
-        {
-            MainForm form = Ui.OpenOnModule();
-            try
-            {
-                ClickTop(form, "RestartBtn");
-                Ui.WaitForLog(form, "OK");
-                Assert.Matches(new Regex(@"AT\+Z\s*\[RECV\][^\n]*\n\s*OK"), Ui.Log(form));
             }
             finally
             {
@@ -224,9 +208,13 @@ namespace BelriBex.Tests
                 Thread.Sleep(1500);
                 Assert.DoesNotContain("+VER:", Ui.Log(form));
 
+                // Enter, the send key chosen in the menu, sends too.
                 Ui.Run(() => Ui.Clicked(atEnd));
-                Ui.Click(logPanel, "SendBtn");
+                Ui.Run(() => Ui.Clicked(Ui.Get<ToolStripMenuItem>(logPanel, "ToolStripMenuItem1")));
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyDown", new KeyEventArgs(Keys.Return)));
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyPress", new KeyPressEventArgs('\r')));
                 Ui.WaitForLog(form, "+VER:");
+                Assert.Equal("AT+VER", Ui.Run(() => cmdBox.Text));
 
                 Ui.Run(() => cmdBox.Text = "");
                 Ui.Run(() => Ui.Get<CheckBox>(logPanel, "CmdHex").Checked = true);

@@ -114,8 +114,16 @@ namespace BelriBex.Tests
 
         public static void Clicked(object control)
         {
-            control.GetType().GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(control, new object[] { EventArgs.Empty });
+            Raise(control, "OnClick", EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Raises an event of a control as the user's input would, through its On... method.
+        /// </summary>
+        public static void Raise(object control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+                .Invoke(control, new object[] { e });
         }
 
         /// <summary>
