@@ -1,5 +1,3 @@
-using BelriBex.tool;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
@@ -10,7 +8,7 @@ namespace BelriBex.view.mode
     /// The network pass-through page: the socket, register packet and heartbeat settings, and
     /// the module's identity, which is shown and not written back.
     /// </summary>
-    public class CloudModeView : UserControl
+    public class CloudModeView : ModeView
     {
         /// <summary>
         /// Shown only: the module reports them and they are not written back.
@@ -27,36 +25,9 @@ namespace BelriBex.view.mode
         /// </summary>
         public static readonly string[] Keys = InfoKeys.Concat(SetKeys).ToArray();
 
-        private IContainer components = null;
-        private ParamPanel paramPanel;
-
         public CloudModeView()
         {
             InitializeComponent();
-        }
-
-        public void ParseDeviceInfo(string cmd, string data)
-        {
-            paramPanel.ParseDeviceInfo(cmd, data);
-        }
-
-        public List<string> GetDeviceInfo()
-        {
-            return paramPanel.GetDeviceInfo();
-        }
-
-        public void SwitchLanguage()
-        {
-            LanguageHelper.SwitchLanguage(this, typeof(CloudModeView));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

@@ -1,5 +1,3 @@
-using BelriBex.tool;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -8,43 +6,16 @@ namespace BelriBex.view.mode
     /// <summary>
     /// The HTTPD page: the HTTP client settings.
     /// </summary>
-    public class HttpdModeView : UserControl
+    public class HttpdModeView : ModeView
     {
         /// <summary>
         /// The keys this page shows, in its order.
         /// </summary>
         public static readonly string[] Keys = { "HTPTP", "HTPURL", "HTPSV", "HTPHD", "HTPPK", "HTPTIM" };
 
-        private IContainer components = null;
-        private ParamPanel paramPanel;
-
         public HttpdModeView()
         {
             InitializeComponent();
-        }
-
-        public void ParseDeviceInfo(string cmd, string data)
-        {
-            paramPanel.ParseDeviceInfo(cmd, data);
-        }
-
-        public List<string> GetDeviceInfo()
-        {
-            return paramPanel.GetDeviceInfo();
-        }
-
-        public void SwitchLanguage()
-        {
-            LanguageHelper.SwitchLanguage(this, typeof(HttpdModeView));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()

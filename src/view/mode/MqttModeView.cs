@@ -10,7 +10,7 @@ namespace BelriBex.view.mode
     /// The MQTT page: the MQTT and Aliyun settings, and its own choice of work mode, plain MQTT or
     /// the Aliyun flavour of it.
     /// </summary>
-    public class MqttModeView : UserControl
+    public class MqttModeView : ModeView
     {
         /// <summary>
         /// The WKMOD values of the two flavours; both contain "MQTT", which WorkModePanel looks for.
@@ -25,18 +25,16 @@ namespace BelriBex.view.mode
             "MQTTSVR", "MQTTUSER", "MQTTPSW", "MQTTCID", "MQTTVER", "MQTTMOD", "MQTTCFG", "MQTTWILL",
             "MQTTSUBTP", "MQTTPUBTP", "SOCKRSTIM", "ALIREGION", "ALIPRODKEY", "ALIDEVNAME", "ALIDEVSEC", "ALIDEVID" };
 
-        private IContainer components = null;
         private Panel modePanel;
         private UIRadioButton MqttModeBtn;
         private UIRadioButton AliyunModeBtn;
-        private ParamPanel paramPanel;
 
         public MqttModeView()
         {
             InitializeComponent();
         }
 
-        public void ParseDeviceInfo(string cmd, string data)
+        public override void ParseDeviceInfo(string cmd, string data)
         {
             if (cmd == "WKMOD")
             {
@@ -49,25 +47,11 @@ namespace BelriBex.view.mode
         /// <summary>
         /// WorkModePanel adds no WKMOD line for this page, so the list starts with its own.
         /// </summary>
-        public List<string> GetDeviceInfo()
+        public override List<string> GetDeviceInfo()
         {
             List<string> retList = new List<string>() { CMD.CMD_WKMOD + "=" + (AliyunModeBtn.Checked ? AliyunMode : MqttMode) };
             retList.AddRange(paramPanel.GetDeviceInfo());
             return retList;
-        }
-
-        public void SwitchLanguage()
-        {
-            LanguageHelper.SwitchLanguage(this, typeof(MqttModeView));
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
