@@ -102,7 +102,7 @@ namespace BelriBex
 
         public void SetUartState(bool state)
         {
-            Invoke(new MethodInvoker(() => topPanel.SetUartState(state)));
+            topPanel.SetUartState(state);
         }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace BelriBex.tool
         /// <summary>
         /// Counts the openings, so that the loop of an earlier opening stops.
         /// </summary>
-        private int session;
+        private volatile int session;
 
         public UartHelper(MainForm mainForm)
         {
