@@ -1,5 +1,6 @@
 // Stand-in for Sunny.UI's button: a flat Button filled with FillColor and framed with RectColor;
-// the hover and press fills and frames take over while the mouse is on or presses it.
+// the hover and press fills and frames take over while the mouse is on or presses it. Like
+// Sunny.UI's, it draws its own text, so a label taller than the button is clipped, not left out.
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -29,6 +30,19 @@ namespace Sunny.UI
         public Rectangle ZoomScaleRect { get; set; }
 
         private Color restForeColor;
+        private bool paintingBase;
+
+        // Empty while the Button paints its fill and frame, so only OnPaint below draws the label.
+        public override string Text { get { return paintingBase ? string.Empty : base.Text; } set { base.Text = value; } }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            paintingBase = true;
+            base.OnPaint(e);
+            paintingBase = false;
+            TextRenderer.DrawText(e.Graphics, Text, Font, ClientRectangle, ForeColor,
+                TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+        }
 
         // A dark hover fill would hide the text, so the text turns white while the mouse is on it.
         protected override void OnMouseEnter(EventArgs e)
