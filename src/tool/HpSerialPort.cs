@@ -13,7 +13,8 @@ namespace BelriBex.tool
     {
         public SerialPort hpPort = new SerialPort();
         /// <summary>
-        /// Filled from the port's event thread and read by the caller. Open clears it.
+        /// Filled from the port's event thread and read by the caller, each under a lock on it.
+        /// Open clears it.
         /// </summary>
         public List<byte> RecBuff = new List<byte>();
         /// <summary>
@@ -53,17 +54,20 @@ namespace BelriBex.tool
                 // being read.
                 while (IsOpen && this.hpPort.BytesToRead > 0)//while循环
                 {
-                    // Sized to what is available now. Read may return fewer bytes, but the whole
-                    // array is still added.
+                    // Sized to what is available now. Read may return fewer bytes, and only those
+                    // are added.
                     byte[] tempBuff = new byte[this.hpPort.BytesToRead];
                     //读取数据添加到tempBuff数组
-                    this.hpPort.Read(tempBuff, 0, tempBuff.Length);
+                    int count = this.hpPort.Read(tempBuff, 0, tempBuff.Length);
 
                     try
                     {
-                        // List<T> is not thread-safe. Any exception from adding to it is
-                        // swallowed, and that chunk is lost.
-                        RecBuff.AddRange(tempBuff);
+                        // List<T> is not thread-safe, so it is changed under the lock the caller
+                        // takes too. Any exception from adding to it is swallowed.
+                        lock (RecBuff)
+                        {
+                            RecBuff.AddRange(tempBuff.Take(count));
+                        }
                     }
                     catch (Exception)
                     {
@@ -119,7 +123,10 @@ namespace BelriBex.tool
                 // read belongs to this session.
                 this.hpPort.DiscardInBuffer();
                 this.hpPort.DiscardOutBuffer();
-                RecBuff.Clear();
+                lock (RecBuff)
+                {
+                    RecBuff.Clear();
+                }
                 return null;
             }
             catch (Exception e)
@@ -197,15 +204,16 @@ namespace BelriBex.tool
             }
             catch (Exception e)
             {
+                // The failure reaches the caller, as in the byte[] overload.
                 Console.WriteLine(e.ToString());
+                throw;
             }
 
         }
 
         /// <summary>
-        /// Sends the bytes in 50-byte chunks, 30 ms apart, on a worker task. It returns the total
-        /// length right away, before the data is sent, so the return value does not confirm
-        /// delivery. Errors raised inside the task are not caught here.
+        /// Sends the bytes in 50-byte chunks, 30 ms apart, on a worker task, and waits for it. It
+        /// returns the total length once all is sent, or 0 when the port is closed or a write fails.
         /// </summary>
         public int WriteForSize(string msg)
         {
@@ -230,7 +238,7 @@ namespace BelriBex.tool
                         Utils.Delay(30);
                         number += maxFern;
                     }
-                });
+                }).Wait();
                                
                 return sendBytes.Length;
             }
@@ -242,8 +250,8 @@ namespace BelriBex.tool
         }
 
         /// <summary>
-        /// Same as the string overload, but with 100-byte chunks. A null array throws outside the
-        /// task and returns 0.
+        /// Same as the string overload, but with 100-byte chunks. A null array throws in the task
+        /// and returns 0.
         /// </summary>
         public int WriteForSize(byte[] data)
         {
@@ -266,7 +274,7 @@ namespace BelriBex.tool
                         Utils.Delay(30);
                         number += maxFern;
                     }
-                });
+                }).Wait();
                 return data.Length;
             }
             catch (Exception e)

@@ -236,10 +236,9 @@ namespace BelriBex.tool
                 {
                     int intAsciiCode0 = (int)c;
 
-                    // Keeps only characters from 33 to 126. Because of this, the full-width branch
-                    // and the switch cases below can never match, and full-width characters are
-                    // removed, not converted.
-                    if (intAsciiCode0 >= 33 && intAsciiCode0 <= 126)
+                    // Keeps characters from 33 to 126, and converts their full-width forms to them.
+                    // Other characters, the full-width space and period among them, are removed.
+                    if ((intAsciiCode0 >= 33 && intAsciiCode0 <= 126) || (intAsciiCode0 > 65280 && intAsciiCode0 < 65375))
                     {
                         if (intAsciiCode0 > 65280 && intAsciiCode0 < 65375)
                         {
@@ -302,10 +301,11 @@ namespace BelriBex.tool
                 {
                     int intAsciiCode0 = (int)c;
 
-                    // Only characters 33 to 126 reach the switch. Inside it, ', comma, + and : are
+                    // Characters 33 to 126, their full-width forms and the full-width period pass.
+                    // The full-width ones are converted. In the switch, ', comma, + and : are
                     // dropped, so these characters are removed by TextChanged even though KeyPress
                     // lets them in.
-                    if (intAsciiCode0 >= 33 && intAsciiCode0 <= 126)
+                    if ((intAsciiCode0 >= 33 && intAsciiCode0 <= 126) || (intAsciiCode0 > 65280 && intAsciiCode0 < 65375) || intAsciiCode0 == 12290)
                     {
                         if (intAsciiCode0 > 65280 && intAsciiCode0 < 65375)
                         {

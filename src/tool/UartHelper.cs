@@ -135,7 +135,7 @@ namespace BelriBex.tool
         }
 
         /// <summary>
-        /// Takes what the port has received so far, as the caller of RecBuff must.
+        /// Takes what the port has received so far, under the lock on RecBuff, as its caller must.
         /// </summary>
         private byte[] TakeReceived()
         {
@@ -143,10 +143,13 @@ namespace BelriBex.tool
             {
                 hpSerialPort.hpPort_DataReceived(hpSerialPort.hpPort, null);
             }
-            int count = hpSerialPort.RecBuff.Count;
-            byte[] bytes = hpSerialPort.RecBuff.GetRange(0, count).ToArray();
-            hpSerialPort.RecBuff.RemoveRange(0, count);
-            return bytes;
+            lock (hpSerialPort.RecBuff)
+            {
+                int count = hpSerialPort.RecBuff.Count;
+                byte[] bytes = hpSerialPort.RecBuff.GetRange(0, count).ToArray();
+                hpSerialPort.RecBuff.RemoveRange(0, count);
+                return bytes;
+            }
         }
 
         /// <summary>

@@ -142,24 +142,31 @@ namespace BelriBex.view
         /// <param name="e"></param>
         private void HexEnable_CheckedChanged(object sender, EventArgs e)
         {
-            // An empty box only changes mode. The input filter below is then left as it was.
-            if (!string.IsNullOrEmpty(CmdBox.Text))
+            // An empty box is not converted, but its input filter changes all the same.
+            if (CmdHex.Checked)
             {
-                if (CmdHex.Checked)
+                // The text is converted before the hex-only filter is applied, so the
+                // converted text is not rejected by it. For example, "AB" becomes "41 42".
+                if (!string.IsNullOrEmpty(CmdBox.Text))
                 {
-                    // The text is converted before the hex-only filter is applied, so the
-                    // converted text is not rejected by it. For example, "AB" becomes "41 42".
                     CmdBox.Text = Utils.ConvertStringToHex(CmdBox.Text, " ");
-                    InputUtil.InputOnlyHexOrSpace(CmdBox);
                 }
-                else
-                {
-                    // Reverses the conversion above, for example "41 42" becomes "AB". Then any
-                    // input is allowed again.
-                    CmdBox.Text = Utils.ConvertHexToString(CmdBox.Text, " ");
-                    InputUtil.InputAll(CmdBox);
-                }
+                InputUtil.InputOnlyHexOrSpace(CmdBox);
             }
+            else
+            {
+                // Reverses the conversion above, for example "41 42" becomes "AB". Then any
+                // input is allowed again.
+                if (!string.IsNullOrEmpty(CmdBox.Text))
+                {
+                    CmdBox.Text = Utils.ConvertHexToString(CmdBox.Text, " ");
+                }
+                InputUtil.InputAll(CmdBox);
+            }
+            // The send key's handler runs after the filter just added, so that InputAll does not
+            // undo its Handled and type the newline after the command is sent.
+            CmdBox.KeyPress -= CmdBox_KeyPress;
+            CmdBox.KeyPress += CmdBox_KeyPress;
         }
 
 
@@ -193,8 +200,8 @@ namespace BelriBex.view
                     LogBox.SelectionFont = new Font(font.FontFamily, 8.5f, FontStyle.Regular, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
                     LogBox.SelectionColor = Color.FromArgb(109, 109, 109);
                     var message = "[";
-                    // Any type not listed, including Fail, is labelled SUCCESS.
-                    message += msg.type == MsgType.TMsg ? "SEND" : (msg.type == MsgType.Rmsg ? "RECV" : (msg.type == MsgType.Hint ? "HINT" : (msg.type == MsgType.Warn ? "WARN" : "SUCCESS")));
+                    // Any type not listed is labelled SUCCESS.
+                    message += msg.type == MsgType.TMsg ? "SEND" : (msg.type == MsgType.Rmsg ? "RECV" : (msg.type == MsgType.Hint ? "HINT" : (msg.type == MsgType.Warn ? "WARN" : (msg.type == MsgType.Fail ? "FAIL" : "SUCCESS"))));
                     message += "]";
                     // 有时间显示时间
                     if (!string.IsNullOrEmpty(msg.TimeStr))
@@ -232,14 +239,15 @@ namespace BelriBex.view
                         if (LogHex.Checked)
                         {
                             // BYTES commands are already hex text, so they are printed as is. Text
-                            // commands are converted, for example "AT" becomes "41 54".
-                            if (msg.cmd.cmdType == CmdType.BYTES)
+                            // commands are converted, for example "AT" becomes "41 54", and so is
+                            // the text of the log message when there is no command.
+                            if (msg.cmd != null && msg.cmd.cmdType == CmdType.BYTES)
                             {
                                 LogBox.AppendText(msg.cmd.GetCmdStr());
                             }
                             else
                             {
-                                LogBox.AppendText(Utils.ConvertStringToHex(msg.cmd.GetCmdStr(), " "));
+                                LogBox.AppendText(Utils.ConvertStringToHex(msg.cmd == null ? msg.LogStr : msg.cmd.GetCmdStr(), " "));
                             }
                         }
                         else

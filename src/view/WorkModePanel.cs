@@ -279,6 +279,14 @@ namespace BelriBex.view
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                // Two of the views are always detached from ViewContainer, which then does not
+                // dispose them.
+                cloudModeView?.Dispose();
+                httpdModeView?.Dispose();
+                mqttModeView?.Dispose();
+            }
             base.Dispose(disposing);
         }
 

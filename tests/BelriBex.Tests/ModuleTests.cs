@@ -216,13 +216,30 @@ namespace BelriBex.Tests
                 Ui.WaitForLog(form, "+VER:");
                 Assert.Equal("AT+VER", Ui.Run(() => cmdBox.Text));
 
+                // Hex sending, chosen with the box empty, takes hex digits only.
                 Ui.Run(() => cmdBox.Text = "");
                 Ui.Run(() => Ui.Get<CheckBox>(logPanel, "CmdHex").Checked = true);
+                KeyPressEventArgs letter = new KeyPressEventArgs('x');
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyDown", new KeyEventArgs(Keys.X)));
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyPress", letter));
+                Assert.True(letter.Handled);
                 Ui.Run(() => Ui.Get<CheckBox>(logPanel, "LogHex").Checked = true);
                 Ui.Run(() => cmdBox.Text = "41 54 2B 43 53 51 0D 0A");
                 Ui.Click(logPanel, "SendBtn");
                 Ui.WaitForLog(form, Utils.ConvertStringToHex("+CSQ:", " "));
                 Assert.Contains("[Hex]", Ui.Log(form));
+
+                // A failure with no command is labelled as one and shown in hex.
+                form.PrintLog(new model.LogMsgItem("fail", model.MsgType.Fail));
+                Ui.WaitForLog(form, "[FAIL]");
+                Assert.Matches(new Regex(@"\[FAIL\][^\n]*\n66 61 69 6C"), Ui.Log(form));
+
+                // Back in text sending, Enter sends without typing a newline.
+                Ui.Run(() => Ui.Get<CheckBox>(logPanel, "CmdHex").Checked = false);
+                KeyPressEventArgs enter = new KeyPressEventArgs('\r');
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyDown", new KeyEventArgs(Keys.Return)));
+                Ui.Run(() => Ui.Raise(cmdBox, "OnKeyPress", enter));
+                Assert.True(enter.Handled);
             }
             finally
             {
