@@ -70,17 +70,17 @@ namespace BelriBex.tool
             {
                 // The "//" search covers the whole document, not only this node. If a match sits
                 // outside hpconfig, the new item still goes under node.
-                XmlElement xElem1 = (XmlElement)node.SelectSingleNode(string.Format("//item[@key='{0}']", key));
-                if (xElem1 != null)
+                XmlElement xElem = (XmlElement)node.SelectSingleNode(string.Format("//item[@key='{0}']", key));
+                if (xElem != null)
                 {
-                    xElem1.SetAttribute("value", value);
+                    xElem.SetAttribute("value", value);
                 }
                 else
                 {
-                    XmlElement xElem2 = doc.CreateElement("item");
-                    xElem2.SetAttribute("key", key);
-                    xElem2.SetAttribute("value", value);
-                    node.AppendChild(xElem2);
+                    XmlElement newElem = doc.CreateElement("item");
+                    newElem.SetAttribute("key", key);
+                    newElem.SetAttribute("value", value);
+                    node.AppendChild(newElem);
                 }
                 // Saves the whole document on every write.
                 doc.Save(getConfigFilePath());

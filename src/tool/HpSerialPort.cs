@@ -223,20 +223,20 @@ namespace BelriBex.tool
                 { return 0; }
 
                 byte[] sendBytes = Utils.GetBytesByStr(msg);
-                int maxFern = 50;//将大数据流拆分成小包发送的包大小
+                int maxPackageSize = 50;//将大数据流拆分成小包发送的包大小
                 Task.Run(() =>
                 {
                     // Example for 120 bytes: chunks of 50, 50 and 20 at offsets 0, 50 and 100.
                     // Total time is about 90 ms plus the write time.
-                    int sendDataFern = sendBytes.Length;
-                    int number = 0;
-                    while (number < sendBytes.Length)
+                    int remainingLength = sendBytes.Length;
+                    int offset = 0;
+                    while (offset < sendBytes.Length)
                     {
-                        int ChildPackage = sendDataFern < maxFern ? sendDataFern : maxFern; 
-                        this.hpPort.Write(sendBytes.Skip(number).Take(ChildPackage).ToArray(), 0, ChildPackage);
-                        sendDataFern -= ChildPackage;
+                        int packageSize = remainingLength < maxPackageSize ? remainingLength : maxPackageSize; 
+                        this.hpPort.Write(sendBytes.Skip(offset).Take(packageSize).ToArray(), 0, packageSize);
+                        remainingLength -= packageSize;
                         Utils.Delay(30);
-                        number += maxFern;
+                        offset += maxPackageSize;
                     }
                 }).Wait();
                                
@@ -261,18 +261,18 @@ namespace BelriBex.tool
                 if (!(this.hpPort.IsOpen))
                 { return 0; }
             
-                int maxFern = 100;//将大数据流拆分成小包发送的包大小
+                int maxPackageSize = 100;//将大数据流拆分成小包发送的包大小
                 Task.Run(() =>
                 {
-                    int sendDataFern = data.Length;
-                    int number = 0;
-                    while (number < data.Length)
+                    int remainingLength = data.Length;
+                    int offset = 0;
+                    while (offset < data.Length)
                     {
-                        int ChildPackage = sendDataFern < maxFern ? sendDataFern : maxFern ;
-                        this.hpPort.Write(data.Skip(number).Take(ChildPackage).ToArray(), 0, ChildPackage);
-                        sendDataFern -= ChildPackage;
+                        int packageSize = remainingLength < maxPackageSize ? remainingLength : maxPackageSize ;
+                        this.hpPort.Write(data.Skip(offset).Take(packageSize).ToArray(), 0, packageSize);
+                        remainingLength -= packageSize;
                         Utils.Delay(30);
-                        number += maxFern;
+                        offset += maxPackageSize;
                     }
                 }).Wait();
                 return data.Length;

@@ -234,21 +234,19 @@ namespace BelriBex.tool
                 StringBuilder result = new StringBuilder();
                 foreach (char c in userStr.ToCharArray())
                 {
-                    int intAsciiCode0 = (int)c;
+                    int charCode = c;
 
                     // Keeps characters from 33 to 126, and converts their full-width forms to them.
                     // Other characters, the full-width space and period among them, are removed.
-                    if ((intAsciiCode0 >= 33 && intAsciiCode0 <= 126) || (intAsciiCode0 > 65280 && intAsciiCode0 < 65375))
+                    if ((charCode >= 33 && charCode <= 126) || (charCode > 65280 && charCode < 65375))
                     {
-                        if (intAsciiCode0 > 65280 && intAsciiCode0 < 65375)
+                        if (charCode > 65280 && charCode < 65375)
                         {
-                            int intAsciiCode = (int)c - 65248;
-
-                            result.Append((char)intAsciiCode);
+                            result.Append((char)(c - 65248));
                         }
                         else
                         {
-                            switch (intAsciiCode0)
+                            switch (charCode)
                             {
                                 case 12288:
                                     continue;//全角空格
@@ -299,23 +297,22 @@ namespace BelriBex.tool
                 StringBuilder result = new StringBuilder();
                 foreach (char c in userStr.ToCharArray())
                 {
-                    int intAsciiCode0 = (int)c;
+                    int charCode = c;
 
                     // Characters 33 to 126, their full-width forms and the full-width period pass.
                     // The full-width ones are converted. In the switch, ', comma, + and : are
                     // dropped, so these characters are removed by TextChanged even though KeyPress
                     // lets them in.
-                    if ((intAsciiCode0 >= 33 && intAsciiCode0 <= 126) || (intAsciiCode0 > 65280 && intAsciiCode0 < 65375) || intAsciiCode0 == 12290)
+                    if ((charCode >= 33 && charCode <= 126) || (charCode > 65280 && charCode < 65375) || charCode == 12290)
                     {
-                        if (intAsciiCode0 > 65280 && intAsciiCode0 < 65375)
+                        if (charCode > 65280 && charCode < 65375)
                         {
-                            int intAsciiCode = (int)c - 65248;
-                            result.Append((char)intAsciiCode);
+                            result.Append((char)(c - 65248));
 
                         }
                         else
                         {
-                            switch (intAsciiCode0)
+                            switch (charCode)
                             {
                                 case 12288:
                                     continue;//全角空格

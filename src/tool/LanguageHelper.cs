@@ -121,9 +121,9 @@ namespace BelriBex.tool
         /// </summary>
         public static void ApplyLang(string culture)
         {
-            System.Globalization.CultureInfo saved = new System.Globalization.CultureInfo(culture, false);
-            System.Threading.Thread.CurrentThread.CurrentCulture = saved;
-            System.Threading.Thread.CurrentThread.CurrentUICulture = saved;
+            System.Globalization.CultureInfo cultureInfo = new System.Globalization.CultureInfo(culture, false);
+            System.Threading.Thread.CurrentThread.CurrentCulture = cultureInfo;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = cultureInfo;
 
         }
         /// <summary>

@@ -18,11 +18,11 @@ namespace BelriBex.tool
         public static void ShowTooltip(this Control control, ToolTip tip, string message)
         {
             //获取鼠标绝对位置
-            Point ppp = Control.MousePosition;
+            Point mousePosition = Control.MousePosition;
             //计算相对控件的位置坐标
-            int x = control.PointToClient(ppp).X;
+            int x = control.PointToClient(mousePosition).X;
             // The point may lie outside the control when the mouse is elsewhere.
-            int y = control.PointToClient(ppp).Y;
+            int y = control.PointToClient(mousePosition).Y;
             //调用ToolTip提供的show消息
             tip.Show(message, control, x, y);
 
@@ -40,9 +40,9 @@ namespace BelriBex.tool
         public static void ShowTooltip(this Control control, ToolTip tip, string message, int durationTime)
         {
 
-            Point ppp = Control.MousePosition;
-            int x = control.PointToClient(ppp).X;
-            int y = control.PointToClient(ppp).Y;
+            Point mousePosition = Control.MousePosition;
+            int x = control.PointToClient(mousePosition).X;
+            int y = control.PointToClient(mousePosition).Y;
             // The tip hides after durationTime milliseconds.
             tip.Show(message, control, x, y, durationTime);
             tip.Active = true;
@@ -66,9 +66,9 @@ namespace BelriBex.tool
         /// <param name="yoffset"></param>
         public static void ShowTooltip(this Control control, ToolTip tip, string message, int xoffset, int yoffset)
         {
-            Point ppp = Control.MousePosition;
-            int x = control.PointToClient(ppp).X;
-            int y = control.PointToClient(ppp).Y;
+            Point mousePosition = Control.MousePosition;
+            int x = control.PointToClient(mousePosition).X;
+            int y = control.PointToClient(mousePosition).Y;
             // For example, with the mouse at (10, 5) in the control and offsets (0, 20), the tip
             // appears at (10, 25).
             tip.Show(message, control, x + xoffset, y + yoffset);
@@ -85,9 +85,9 @@ namespace BelriBex.tool
         /// <param name="durationTime">单位毫秒</param>
         public static void ShowTooltip(this Control control, ToolTip tip, string message, int xoffset, int yoffset, int durationTime)
         {
-            Point ppp = Control.MousePosition;
-            int x = control.PointToClient(ppp).X;
-            int y = control.PointToClient(ppp).Y;
+            Point mousePosition = Control.MousePosition;
+            int x = control.PointToClient(mousePosition).X;
+            int y = control.PointToClient(mousePosition).Y;
 
             // Combines the mouse-relative offset with an automatic hide after durationTime
             // milliseconds.

@@ -62,8 +62,8 @@ namespace BelriBex.view
         private void Btn_Click(object sender, EventArgs e)
         {
             // The hard cast assumes only the toolbar buttons are wired to this handler.
-            UIImageButton i = (UIImageButton)sender;
-            if (i == this.UartBtn)
+            UIImageButton button = (UIImageButton)sender;
+            if (button == this.UartBtn)
             {
                 if (!mainForm.uartHelper.hpSerialPort.IsOpen)
                 {
@@ -85,16 +85,16 @@ namespace BelriBex.view
                 }
 
             }
-            else if (i == this.QueryBtn)
+            else if (button == this.QueryBtn)
             {
                 mainForm?.QueryAllParams();
 
             }
-            else if (i == this.SaveBtn)
+            else if (button == this.SaveBtn)
             {
                 mainForm?.SaveAllParams();
             }
-            else if (i == this.RestartBtn)
+            else if (button == this.RestartBtn)
             {
                 // The restart request is the Z command plus the terminator, tagged as a SET
                 // command.
@@ -103,11 +103,11 @@ namespace BelriBex.view
                 mainForm?.SendCmd(cmd);
 
             }
-            else if (i == this.SettingBtn)
+            else if (button == this.SettingBtn)
             {
                 ShowSettingDialog();
             }
-            else if (i == this.UartSetBtn)
+            else if (button == this.UartSetBtn)
             {
                 ShowUartDialog();
             }
@@ -120,35 +120,35 @@ namespace BelriBex.view
         /// <param name="e"></param>
         private void Btn_MouseHover(object sender, EventArgs e)
         {
-            UIImageButton i = sender as UIImageButton;
-            if (i == this.UartBtn)
+            UIImageButton button = sender as UIImageButton;
+            if (button == this.UartBtn)
             {
                 UartBtn.Image = Resources.ic_uart_blue;
             }
-            else if (i == this.UartSetBtn)
+            else if (button == this.UartSetBtn)
             {
                 UartSetBtn.Image = Resources.ic_arrow_down_blue;
             }
-            else if (i == this.QueryBtn)
+            else if (button == this.QueryBtn)
             {
                 QueryBtn.Image = Resources.ic_query_blue;
             }
-            else if (i == this.SaveBtn)
+            else if (button == this.SaveBtn)
             {
                 SaveBtn.Image = Resources.ic_save_blue;
             }
-            else if (i == this.RestartBtn)
+            else if (button == this.RestartBtn)
             {
                 RestartBtn.Image = Resources.ic_restart_blue;
             }
-            else if (i == this.SettingBtn)
+            else if (button == this.SettingBtn)
             {
                 SettingBtn.Image = Resources.ic_setting_blue;
             }
             // These hover colours are undone by Btn_MouseLeave, which restores black text on
             // white.
-            i.ForeColor = System.Drawing.Color.FromArgb(38, 66, 149);
-            i.BackColor = System.Drawing.Color.FromArgb(233, 239, 255);
+            button.ForeColor = System.Drawing.Color.FromArgb(38, 66, 149);
+            button.BackColor = System.Drawing.Color.FromArgb(233, 239, 255);
         }
 
         /// <summary>
@@ -158,33 +158,33 @@ namespace BelriBex.view
         /// <param name="e"></param>
         private void Btn_MouseLeave(object sender, EventArgs e)
         {
-            UIImageButton i = sender as UIImageButton;
-            if (i == this.UartBtn)
+            UIImageButton button = sender as UIImageButton;
+            if (button == this.UartBtn)
             {
                 UartBtn.Image = Resources.ic_uart_black;
             }
-            else if (i == this.UartSetBtn)
+            else if (button == this.UartSetBtn)
             {
                 UartSetBtn.Image = Resources.ic_arrow_down_black;
             }
-            else if (i == this.QueryBtn)
+            else if (button == this.QueryBtn)
             {
                 QueryBtn.Image = Resources.ic_query_black;
             }
-            else if (i == this.SaveBtn)
+            else if (button == this.SaveBtn)
             {
                 SaveBtn.Image = Resources.ic_save_black;
             }
-            else if (i == this.RestartBtn)
+            else if (button == this.RestartBtn)
             {
                 RestartBtn.Image = Resources.ic_restart_black;
             }
-            else if (i == this.SettingBtn)
+            else if (button == this.SettingBtn)
             {
                 SettingBtn.Image = Resources.ic_setting_black;
             }
-            i.ForeColor = Color.Black;
-            i.BackColor = Color.White;
+            button.ForeColor = Color.Black;
+            button.BackColor = Color.White;
         }
         /// <summary>
         /// 显示UART设置对话框
