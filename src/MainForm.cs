@@ -26,7 +26,7 @@ namespace BelriBex
         /// Null until a port is chosen in the port dialog.
         /// </summary>
         public string PortName { get; set; }
-        public int BaudRate { get; set; } = 115200;
+        public int BaudRate { get; set; } = (int)BelriBex.BaudRate.BR_115200;
         public int ParityBit { get; set; } = Constant.UartParityDic["NONE"];
         public int DataBit { get; set; } = Constant.DataBitDic["8"];
         public int StopBit { get; set; } = Constant.UartStopDic["1"];

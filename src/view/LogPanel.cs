@@ -110,7 +110,7 @@ namespace BelriBex.view
                     // becomes "AT+RST\r\n", but "at+rst" is sent unchanged.
                     if (CmdBox.Text.Contains("AT"))
                     {
-                        mainForm?.SendLogCmd(new CmdItem(CmdBox.Text + "\r\n") { cmdSource = CmdSource.LOG });
+                        mainForm?.SendLogCmd(new CmdItem(CmdBox.Text + CMD.CMD_END) { cmdSource = CmdSource.LOG });
                     }
                     else
                     {
